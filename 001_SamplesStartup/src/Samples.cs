@@ -19,6 +19,18 @@ gValue=null;
 }
 [CompilationMapping(SourceLevelConstruct.Module)]
 public partial class Samples {
+public static void Main() {
+SamplesStartup.Samples._main();
+ImplicitClasses.Samples._main();
+}
+/// <summary>
+/// Joins a list of lists into one list: the lists in order, each list's items in order.
+/// </summary>
+public static List<T> concatList<T>(List<List<T>> lists) {
+if (!(lists is List<List<T>>._Cons outer)) return List<T>.Nil_uniq;
+if (!(outer.Head is List<T>._Cons inner)) return concatList<T>(outer.Tail);
+return new List<T>._Cons(inner.Head,concatList<T>(new List<List<T>>._Cons(inner.Tail,outer.Tail)));
+}
 /// <summary>
 /// Public read-only views over the startup fields; they hold null until _main runs.
 /// </summary>

@@ -10,7 +10,7 @@ namespace ImplicitClasses
     }
 }
 
-public class Samples
+public partial class Samples
 {
     [System.Serializable]
     public class Counter
