@@ -63,7 +63,6 @@ namespace Microsoft.FSharp.Core
         Value
     }
 
-    [AttributeUsage(AttributeTargets.All)]
     public sealed class CompilationMappingAttribute : Attribute
     {
         public CompilationMappingAttribute(SourceLevelConstruct sourceLevelConstruct)
