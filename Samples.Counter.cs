@@ -29,14 +29,13 @@ public partial class Samples
 
         public Counter(int start, int increment, int length)
         {
-            Counter s = this;
-            s.startValue = start;
-            s.stepValue = increment;
-            s.lengthValue = length;
+            this.startValue = start;
+            this.stepValue = increment;
+            this.lengthValue = length;
             // Finish is Start plus Length. For example, start 5 and length 10 give 15. The fields
             // are public, so later writes to them do not recompute Finish.
-            s.finishValue = s.Start + s.Length;
-            s.Value = s.Start;
+            this.finishValue = this.Start + this.Length;
+            this.Value = this.Start;
         }
 
         public int Current
